@@ -12,7 +12,7 @@ namespace BibliotekaWeb.Reports
 				// unsubscribes from losing each other's changes without taking a lock.
 				add
 				{
-					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.h;
+					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.libraryMaterialCountRowDeletingHandler;
 					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler2;
 					do
 					{
@@ -21,7 +21,7 @@ namespace BibliotekaWeb.Reports
 						// The swap succeeds only if the field still holds the value the new
 						// delegate was built from. If another thread changed it, the returned
 						// current value is used for the next try.
-						handler = global::System.Threading.Interlocked.CompareExchange(ref this.h, value2, handler2);
+						handler = global::System.Threading.Interlocked.CompareExchange(ref this.libraryMaterialCountRowDeletingHandler, value2, handler2);
 					}
 					while ((object)handler != handler2);
 				}
@@ -29,7 +29,7 @@ namespace BibliotekaWeb.Reports
 				// still ends after one successful swap.
 				remove
 				{
-					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.h;
+					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.libraryMaterialCountRowDeletingHandler;
 					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler2;
 					do
 					{
@@ -37,7 +37,7 @@ namespace BibliotekaWeb.Reports
 						// Delegate.Remove drops the last occurrence of the handler, so a handler
 						// added twice has to be removed twice.
 						global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler value2 = (global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler)global::System.Delegate.Remove(handler2, value);
-						handler = global::System.Threading.Interlocked.CompareExchange(ref this.h, value2, handler2);
+						handler = global::System.Threading.Interlocked.CompareExchange(ref this.libraryMaterialCountRowDeletingHandler, value2, handler2);
 					}
 					while ((object)handler != handler2);
 				}
@@ -48,25 +48,25 @@ namespace BibliotekaWeb.Reports
 			{
 				add
 				{
-					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.i;
+					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.libraryMaterialCountRowDeletedHandler;
 					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler2;
 					do
 					{
 						handler2 = handler;
 						global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler value2 = (global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler)global::System.Delegate.Combine(handler2, value);
-						handler = global::System.Threading.Interlocked.CompareExchange(ref this.i, value2, handler2);
+						handler = global::System.Threading.Interlocked.CompareExchange(ref this.libraryMaterialCountRowDeletedHandler, value2, handler2);
 					}
 					while ((object)handler != handler2);
 				}
 				remove
 				{
-					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.i;
+					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.libraryMaterialCountRowDeletedHandler;
 					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler2;
 					do
 					{
 						handler2 = handler;
 						global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler value2 = (global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler)global::System.Delegate.Remove(handler2, value);
-						handler = global::System.Threading.Interlocked.CompareExchange(ref this.i, value2, handler2);
+						handler = global::System.Threading.Interlocked.CompareExchange(ref this.libraryMaterialCountRowDeletedHandler, value2, handler2);
 					}
 					while ((object)handler != handler2);
 				}
@@ -219,9 +219,9 @@ namespace BibliotekaWeb.Reports
 			protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e)
 			{
 				base.OnRowChanged(e);
-				if (this.g != null)
+				if (this.libraryMaterialCountRowChangedHandler != null)
 				{
-					this.g(this, new global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEvent((global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow)e.Row, e.Action));
+					this.libraryMaterialCountRowChangedHandler(this, new global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEvent((global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow)e.Row, e.Action));
 				}
 			}
 
@@ -230,9 +230,9 @@ namespace BibliotekaWeb.Reports
 			protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e)
 			{
 				base.OnRowChanging(e);
-				if (this.f != null)
+				if (this.libraryMaterialCountRowChangingHandler != null)
 				{
-					this.f(this, new global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEvent((global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow)e.Row, e.Action));
+					this.libraryMaterialCountRowChangingHandler(this, new global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEvent((global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow)e.Row, e.Action));
 				}
 			}
 
@@ -245,9 +245,9 @@ namespace BibliotekaWeb.Reports
 			protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleted(e);
-				if (this.i != null)
+				if (this.libraryMaterialCountRowDeletedHandler != null)
 				{
-					this.i(this, new global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEvent((global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow)e.Row, e.Action));
+					this.libraryMaterialCountRowDeletedHandler(this, new global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEvent((global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow)e.Row, e.Action));
 				}
 			}
 
@@ -260,9 +260,9 @@ namespace BibliotekaWeb.Reports
 			protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleting(e);
-				if (this.h != null)
+				if (this.libraryMaterialCountRowDeletingHandler != null)
 				{
-					this.h(this, new global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEvent((global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow)e.Row, e.Action));
+					this.libraryMaterialCountRowDeletingHandler(this, new global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEvent((global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow)e.Row, e.Action));
 				}
 			}
 

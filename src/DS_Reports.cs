@@ -52,13 +52,13 @@ namespace BibliotekaWeb.Reports
 
 			private global::System.Data.DataColumn columnBROJ_ZAPISA;
 
-			private global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler f;
+			private global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler libraryMaterialCountRowChangingHandler;
 
-			private global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler g;
+			private global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler libraryMaterialCountRowChangedHandler;
 
-			private global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler h;
+			private global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler libraryMaterialCountRowDeletingHandler;
 
-			private global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler i;
+			private global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler libraryMaterialCountRowDeletedHandler;
 
 			[global::System.Diagnostics.DebuggerNonUserCode]
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -83,25 +83,25 @@ namespace BibliotekaWeb.Reports
 			{
 				add
 				{
-					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.f;
+					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.libraryMaterialCountRowChangingHandler;
 					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler2;
 					do
 					{
 						handler2 = handler;
 						global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler value2 = (global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler)global::System.Delegate.Combine(handler2, value);
-						handler = global::System.Threading.Interlocked.CompareExchange(ref this.f, value2, handler2);
+						handler = global::System.Threading.Interlocked.CompareExchange(ref this.libraryMaterialCountRowChangingHandler, value2, handler2);
 					}
 					while ((object)handler != handler2);
 				}
 				remove
 				{
-					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.f;
+					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.libraryMaterialCountRowChangingHandler;
 					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler2;
 					do
 					{
 						handler2 = handler;
 						global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler value2 = (global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler)global::System.Delegate.Remove(handler2, value);
-						handler = global::System.Threading.Interlocked.CompareExchange(ref this.f, value2, handler2);
+						handler = global::System.Threading.Interlocked.CompareExchange(ref this.libraryMaterialCountRowChangingHandler, value2, handler2);
 					}
 					while ((object)handler != handler2);
 				}
@@ -112,25 +112,25 @@ namespace BibliotekaWeb.Reports
 			{
 				add
 				{
-					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.g;
+					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.libraryMaterialCountRowChangedHandler;
 					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler2;
 					do
 					{
 						handler2 = handler;
 						global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler value2 = (global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler)global::System.Delegate.Combine(handler2, value);
-						handler = global::System.Threading.Interlocked.CompareExchange(ref this.g, value2, handler2);
+						handler = global::System.Threading.Interlocked.CompareExchange(ref this.libraryMaterialCountRowChangedHandler, value2, handler2);
 					}
 					while ((object)handler != handler2);
 				}
 				remove
 				{
-					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.g;
+					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler = this.libraryMaterialCountRowChangedHandler;
 					global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler handler2;
 					do
 					{
 						handler2 = handler;
 						global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler value2 = (global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRowChangeEventHandler)global::System.Delegate.Remove(handler2, value);
-						handler = global::System.Threading.Interlocked.CompareExchange(ref this.g, value2, handler2);
+						handler = global::System.Threading.Interlocked.CompareExchange(ref this.libraryMaterialCountRowChangedHandler, value2, handler2);
 					}
 					while ((object)handler != handler2);
 				}
