@@ -80,7 +80,7 @@ namespace BibliotekaWeb.Reports
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			public void AddLibraryMaterialCountRow(global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow row)
 			{
-				((global::System.Data.DataTable)this).Rows.Add((global::System.Data.DataRow)row);
+				this.Rows.Add(row);
 			}
 
 			/// <summary>
@@ -102,7 +102,7 @@ namespace BibliotekaWeb.Reports
 				// ItemArray is assigned before the row is attached, while it is still detached.
 				// This is why the read-only name and count columns can be filled here.
 				libraryMaterialCountRow.ItemArray = itemArray;
-				((global::System.Data.DataTable)this).Rows.Add((global::System.Data.DataRow)libraryMaterialCountRow);
+				this.Rows.Add(libraryMaterialCountRow);
 				return libraryMaterialCountRow;
 			}
 
@@ -115,7 +115,7 @@ namespace BibliotekaWeb.Reports
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			public global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow FindByID_BIBLIOTEKE(string ID_BIBLIOTEKE)
 			{
-				return (global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow)((global::System.Data.DataTable)this).Rows.Find(new object[1]
+				return (global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow)this.Rows.Find(new object[1]
 				{
 					ID_BIBLIOTEKE
 				});
@@ -130,7 +130,7 @@ namespace BibliotekaWeb.Reports
 				// that typed access works on the clone.
 				global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountDataTable libraryMaterialCountDataTable = (global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountDataTable)base.Clone();
 				libraryMaterialCountDataTable.InitVars();
-				return (global::System.Data.DataTable)(object)libraryMaterialCountDataTable;
+				return libraryMaterialCountDataTable;
 			}
 
 			[global::System.Diagnostics.DebuggerNonUserCode]
@@ -150,9 +150,9 @@ namespace BibliotekaWeb.Reports
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			internal void InitVars()
 			{
-				columnID_BIBLIOTEKE = ((global::System.Data.DataTable)this).Columns["ID_BIBLIOTEKE"];
-				columnBIBLIOTEKA = ((global::System.Data.DataTable)this).Columns["BIBLIOTEKA"];
-				columnBROJ_ZAPISA = ((global::System.Data.DataTable)this).Columns["BROJ_ZAPISA"];
+				columnID_BIBLIOTEKE = this.Columns["ID_BIBLIOTEKE"];
+				columnBIBLIOTEKA = this.Columns["BIBLIOTEKA"];
+				columnBROJ_ZAPISA = this.Columns["BROJ_ZAPISA"];
 			}
 
 			[global::System.Diagnostics.DebuggerNonUserCode]
@@ -162,12 +162,12 @@ namespace BibliotekaWeb.Reports
 				// Column names, types and order here define the row layout that both the add
 				// methods and the report binding depend on.
 				columnID_BIBLIOTEKE = new global::System.Data.DataColumn("ID_BIBLIOTEKE", typeof(string), null, global::System.Data.MappingType.Element);
-				((global::System.Data.DataTable)this).Columns.Add(columnID_BIBLIOTEKE);
+				this.Columns.Add(columnID_BIBLIOTEKE);
 				columnBIBLIOTEKA = new global::System.Data.DataColumn("BIBLIOTEKA", typeof(string), null, global::System.Data.MappingType.Element);
-				((global::System.Data.DataTable)this).Columns.Add(columnBIBLIOTEKA);
+				this.Columns.Add(columnBIBLIOTEKA);
 				columnBROJ_ZAPISA = new global::System.Data.DataColumn("BROJ_ZAPISA", typeof(int), null, global::System.Data.MappingType.Element);
-				((global::System.Data.DataTable)this).Columns.Add(columnBROJ_ZAPISA);
-				((global::System.Data.DataTable)this).Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[1]
+				this.Columns.Add(columnBROJ_ZAPISA);
+				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[1]
 				{
 					columnID_BIBLIOTEKE
 				}, true));
@@ -270,7 +270,7 @@ namespace BibliotekaWeb.Reports
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			public void RemoveLibraryMaterialCountRow(global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountRow row)
 			{
-				((global::System.Data.DataTable)this).Rows.Remove((global::System.Data.DataRow)row);
+				this.Rows.Remove(row);
 			}
 
 			/// <summary>
@@ -319,7 +319,7 @@ namespace BibliotekaWeb.Reports
 				// found is written out and compared byte for byte with this data set's schema, and
 				// an identical copy means nothing needs adding. Adding it a second time could make
 				// the schema set report duplicate declarations when it is compiled.
-				if (((global::System.Xml.Schema.XmlSchemaSet)xs).Contains(schemaSerializable.TargetNamespace))
+				if (xs.Contains(schemaSerializable.TargetNamespace))
 				{
 					global::System.IO.MemoryStream memoryStream = new global::System.IO.MemoryStream();
 					global::System.IO.MemoryStream memoryStream2 = new global::System.IO.MemoryStream();
@@ -327,15 +327,15 @@ namespace BibliotekaWeb.Reports
 					{
 						global::System.Xml.Schema.XmlSchema xmlSchema = null;
 						schemaSerializable.Write(memoryStream);
-						global::System.Collections.IEnumerator enumerator = ((global::System.Xml.Schema.XmlSchemaSet)xs).Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
-						while (((global::System.Collections.IEnumerator)enumerator).MoveNext())
+						global::System.Collections.IEnumerator enumerator = xs.Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
+						while (enumerator.MoveNext())
 						{
 							xmlSchema = (global::System.Xml.Schema.XmlSchema)enumerator.Current;
 							// The second stream is reused for each candidate, so it is truncated
 							// first. Otherwise bytes left over from a longer earlier schema would
 							// spoil the length check.
 							memoryStream2.SetLength(0L);
-							((global::System.Xml.Schema.XmlSchema)xmlSchema).Write(memoryStream2);
+							xmlSchema.Write(memoryStream2);
 							// Streams of different lengths cannot be byte-identical, so the byte
 							// loop only runs when the lengths agree.
 							if (memoryStream.Length == memoryStream2.Length)
@@ -399,10 +399,10 @@ namespace BibliotekaWeb.Reports
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			public MembersCountDataTable()
 			{
-				((global::System.Data.DataTable)this).TableName = "MembersCount";
-				((global::System.Data.DataTable)this).BeginInit();
+				this.TableName = "MembersCount";
+				this.BeginInit();
 				InitClass();
-				((global::System.Data.DataTable)this).EndInit();
+				this.EndInit();
 			}
 
 			/// <summary>
@@ -415,21 +415,21 @@ namespace BibliotekaWeb.Reports
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			internal MembersCountDataTable(global::System.Data.DataTable table)
 			{
-				((global::System.Data.DataTable)this).TableName = table.TableName;
+				this.TableName = table.TableName;
 				if (table.CaseSensitive != table.DataSet.CaseSensitive)
 				{
-					((global::System.Data.DataTable)this).CaseSensitive = table.CaseSensitive;
+					this.CaseSensitive = table.CaseSensitive;
 				}
 				if (table.Locale.ToString() != table.DataSet.Locale.ToString())
 				{
-					((global::System.Data.DataTable)this).Locale = table.Locale;
+					this.Locale = table.Locale;
 				}
 				if (table.Namespace != table.DataSet.Namespace)
 				{
-					((global::System.Data.DataTable)this).Namespace = table.Namespace;
+					this.Namespace = table.Namespace;
 				}
-				((global::System.Data.DataTable)this).Prefix = table.Prefix;
-				((global::System.Data.DataTable)this).MinimumCapacity = table.MinimumCapacity;
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
 			}
 
 			/// <summary>
@@ -463,7 +463,7 @@ namespace BibliotekaWeb.Reports
 			[global::System.Diagnostics.DebuggerNonUserCode]
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			[global::System.ComponentModel.Browsable(false)]
-			public int Count => ((global::System.Data.DataTable)this).Rows.Count;
+			public int Count => this.Rows.Count;
 
 			/// <summary>
 			/// The index runs from zero to Count minus one. Outside that range the underlying row
@@ -471,7 +471,7 @@ namespace BibliotekaWeb.Reports
 			/// </summary>
 			[global::System.Diagnostics.DebuggerNonUserCode]
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-			public global::BibliotekaWeb.Reports.DS_Reports.MembersCountRow this[int index] => (global::BibliotekaWeb.Reports.DS_Reports.MembersCountRow)((global::System.Data.DataTable)this).Rows[index];
+			public global::BibliotekaWeb.Reports.DS_Reports.MembersCountRow this[int index] => (global::BibliotekaWeb.Reports.DS_Reports.MembersCountRow)this.Rows[index];
 
 			/// <summary>
 			/// The same lock-free add and remove pattern is used here as for the material count
@@ -597,7 +597,7 @@ namespace BibliotekaWeb.Reports
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			public void AddMembersCountRow(global::BibliotekaWeb.Reports.DS_Reports.MembersCountRow row)
 			{
-				((global::System.Data.DataTable)this).Rows.Add((global::System.Data.DataRow)row);
+				this.Rows.Add(row);
 			}
 
 			/// <summary>
@@ -617,7 +617,7 @@ namespace BibliotekaWeb.Reports
 					BROJ_ZAPISA
 				};
 				membersCountRow.ItemArray = itemArray;
-				((global::System.Data.DataTable)this).Rows.Add((global::System.Data.DataRow)membersCountRow);
+				this.Rows.Add(membersCountRow);
 				return membersCountRow;
 			}
 
@@ -628,7 +628,7 @@ namespace BibliotekaWeb.Reports
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			public global::BibliotekaWeb.Reports.DS_Reports.MembersCountRow FindByID_BIBLIOTEKE(string ID_BIBLIOTEKE)
 			{
-				return (global::BibliotekaWeb.Reports.DS_Reports.MembersCountRow)((global::System.Data.DataTable)this).Rows.Find(new object[1]
+				return (global::BibliotekaWeb.Reports.DS_Reports.MembersCountRow)this.Rows.Find(new object[1]
 				{
 					ID_BIBLIOTEKE
 				});
@@ -642,7 +642,7 @@ namespace BibliotekaWeb.Reports
 				// count table, or typed access on the copy fails.
 				global::BibliotekaWeb.Reports.DS_Reports.MembersCountDataTable membersCountDataTable = (global::BibliotekaWeb.Reports.DS_Reports.MembersCountDataTable)base.Clone();
 				membersCountDataTable.InitVars();
-				return (global::System.Data.DataTable)(object)membersCountDataTable;
+				return membersCountDataTable;
 			}
 
 			[global::System.Diagnostics.DebuggerNonUserCode]
@@ -656,9 +656,9 @@ namespace BibliotekaWeb.Reports
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			internal void InitVars()
 			{
-				columnID_BIBLIOTEKE = ((global::System.Data.DataTable)this).Columns["ID_BIBLIOTEKE"];
-				columnBIBLIOTEKA = ((global::System.Data.DataTable)this).Columns["BIBLIOTEKA"];
-				columnBROJ_ZAPISA = ((global::System.Data.DataTable)this).Columns["BROJ_ZAPISA"];
+				columnID_BIBLIOTEKE = this.Columns["ID_BIBLIOTEKE"];
+				columnBIBLIOTEKA = this.Columns["BIBLIOTEKA"];
+				columnBROJ_ZAPISA = this.Columns["BROJ_ZAPISA"];
 			}
 
 			[global::System.Diagnostics.DebuggerNonUserCode]
@@ -668,12 +668,12 @@ namespace BibliotekaWeb.Reports
 				// This has the same layout as the material count table, with identical column
 				// names and constraints. The same reports can therefore bind either table.
 				columnID_BIBLIOTEKE = new global::System.Data.DataColumn("ID_BIBLIOTEKE", typeof(string), null, global::System.Data.MappingType.Element);
-				((global::System.Data.DataTable)this).Columns.Add(columnID_BIBLIOTEKE);
+				this.Columns.Add(columnID_BIBLIOTEKE);
 				columnBIBLIOTEKA = new global::System.Data.DataColumn("BIBLIOTEKA", typeof(string), null, global::System.Data.MappingType.Element);
-				((global::System.Data.DataTable)this).Columns.Add(columnBIBLIOTEKA);
+				this.Columns.Add(columnBIBLIOTEKA);
 				columnBROJ_ZAPISA = new global::System.Data.DataColumn("BROJ_ZAPISA", typeof(int), null, global::System.Data.MappingType.Element);
-				((global::System.Data.DataTable)this).Columns.Add(columnBROJ_ZAPISA);
-				((global::System.Data.DataTable)this).Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[1]
+				this.Columns.Add(columnBROJ_ZAPISA);
+				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[1]
 				{
 					columnID_BIBLIOTEKE
 				}, true));

@@ -10,14 +10,14 @@ namespace BibliotekaWeb.Reports
 		[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		public DS_Reports()
 		{
-			((global::System.Data.DataSet)this).BeginInit();
-			((global::System.Data.DataSet)this).DataSetName = "DS_Reports";
-			((global::System.Data.DataSet)this).Namespace = "http://tempuri.org/DS_Reports.xsd";
+			this.BeginInit();
+			this.DataSetName = "DS_Reports";
+			this.Namespace = "http://tempuri.org/DS_Reports.xsd";
 			this.tableLibraryMaterialCount = new global::BibliotekaWeb.Reports.DS_Reports.LibraryMaterialCountDataTable();
-			((global::System.Data.DataSet)this).Tables.Add((global::System.Data.DataTable)this.tableLibraryMaterialCount);
+			this.Tables.Add(this.tableLibraryMaterialCount);
 			this.tableMembersCount = new global::BibliotekaWeb.Reports.DS_Reports.MembersCountDataTable();
-			((global::System.Data.DataSet)this).Tables.Add((global::System.Data.DataTable)this.tableMembersCount);
-			((global::System.Data.DataSet)this).EndInit();
+			this.Tables.Add(this.tableMembersCount);
+			this.EndInit();
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode]
@@ -37,7 +37,7 @@ namespace BibliotekaWeb.Reports
 		protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable()
 		{
 			global::System.IO.MemoryStream memoryStream = new global::System.IO.MemoryStream();
-			((global::System.Data.DataSet)this).WriteXmlSchema(new global::System.Xml.XmlTextWriter(memoryStream, null));
+			this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(memoryStream, null));
 			memoryStream.Position = 0L;
 			return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(memoryStream), null);
 		}
@@ -64,10 +64,10 @@ namespace BibliotekaWeb.Reports
 			[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 			public LibraryMaterialCountDataTable()
 			{
-				((global::System.Data.DataTable)this).TableName = "LibraryMaterialCount";
-				((global::System.Data.DataTable)this).BeginInit();
+				this.TableName = "LibraryMaterialCount";
+				this.BeginInit();
 				InitClass();
-				((global::System.Data.DataTable)this).EndInit();
+				this.EndInit();
 			}
 
 			[global::System.Diagnostics.DebuggerNonUserCode]
@@ -167,7 +167,7 @@ namespace BibliotekaWeb.Reports
 				xmlSchemaComplexType.Attributes.Add(xmlSchemaAttribute2);
 				xmlSchemaComplexType.Particle = xmlSchemaSequence;
 				global::System.Xml.Schema.XmlSchema schemaSerializable = dS_Reports.GetSchemaSerializable();
-				if (((global::System.Xml.Schema.XmlSchemaSet)xs).Contains(schemaSerializable.TargetNamespace))
+				if (xs.Contains(schemaSerializable.TargetNamespace))
 				{
 					global::System.IO.MemoryStream memoryStream = new global::System.IO.MemoryStream();
 					global::System.IO.MemoryStream memoryStream2 = new global::System.IO.MemoryStream();
@@ -175,12 +175,12 @@ namespace BibliotekaWeb.Reports
 					{
 						global::System.Xml.Schema.XmlSchema xmlSchema = null;
 						schemaSerializable.Write(memoryStream);
-						global::System.Collections.IEnumerator enumerator = ((global::System.Xml.Schema.XmlSchemaSet)xs).Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
-						while (((global::System.Collections.IEnumerator)enumerator).MoveNext())
+						global::System.Collections.IEnumerator enumerator = xs.Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
+						while (enumerator.MoveNext())
 						{
 							xmlSchema = (global::System.Xml.Schema.XmlSchema)enumerator.Current;
 							memoryStream2.SetLength(0L);
-							((global::System.Xml.Schema.XmlSchema)xmlSchema).Write(memoryStream2);
+							xmlSchema.Write(memoryStream2);
 							if (memoryStream.Length == memoryStream2.Length)
 							{
 								memoryStream.Position = 0L;
